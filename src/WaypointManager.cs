@@ -11,10 +11,10 @@ public class WaypointManager : UnityEngine.MonoBehaviour {
         // Unity checks the object itself first, so the loop walks its direct children.
         UnityEngine.Transform root = (UnityEngine.Transform)gameObject.GetComponentInChildren(typeof(UnityEngine.Transform));
         UnityEngine.Transform waypoint;
-        System.Collections.IEnumerator enumerator = (System.Collections.IEnumerator)UnityScript.Lang.UnityRuntimeServices.GetEnumerator(root);
+        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(root);
         while (enumerator.MoveNext()) {
             object current = enumerator.Current;
-            if (!(current is UnityEngine.Transform)) current = (UnityEngine.Transform)Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(UnityEngine.Transform));
+            if (!(current is UnityEngine.Transform)) current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(UnityEngine.Transform));
             waypoint = (UnityEngine.Transform)current;
             UnityEngine.Gizmos.color = UnityEngine.Color.green;
             UnityEngine.Gizmos.DrawSphere(waypoint.position, 0.5f);
